@@ -1,0 +1,7 @@
+namespace Hello.Interface {
+
+public interface IHello {
+    string SayHello(string name);
+}
+
+}
