@@ -1,6 +1,7 @@
 using System;
 using Hello.Service;
 using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
 
 namespace Hello.ServiceConsole
@@ -10,9 +11,9 @@ namespace Hello.ServiceConsole
         private static void Main(string[] args)
         {
             var tcp = new TcpChannel(9001);
-            System.Runtime.Remoting.Channels.ChannelServices.RegisterChannel(tcp, false);
+            ChannelServices.RegisterChannel(tcp, false);
             RemotingConfiguration.RegisterWellKnownServiceType(typeof (HelloService), "Hello",
-                System.Runtime.Remoting.WellKnownObjectMode.Singleton);
+                WellKnownObjectMode.Singleton);
             Console.ReadLine();
         }
     }
